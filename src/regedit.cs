@@ -11,7 +11,7 @@ public static class regedit{
         // OpenSubKey returns null for a missing key, so it is created, then reopened for writing.
         if (rZWSOFT == null)
         {
-            rSoftWare.CreateSubKey("QUEEN");
+            rSoftWare.CreateSubKey("QUEEN").Close();
             rZWSOFT = rSoftWare.OpenSubKey("QUEEN", true); 
          }
         // Yields null when the value is missing or is not stored as a string.
@@ -25,7 +25,7 @@ public static class regedit{
         RegistryKey rZWSOFT = rSoftWare.OpenSubKey("QUEEN", true);
         if (rZWSOFT == null)
         {
-            rSoftWare.CreateSubKey("QUEEN");
+            rSoftWare.CreateSubKey("QUEEN").Close();
             rZWSOFT = rSoftWare.OpenSubKey("QUEEN", true);
         }
         rZWSOFT.SetValue(name, tovalue); 
